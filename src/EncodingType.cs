@@ -15,9 +15,15 @@ namespace FindDupContent
         public static Encoding GetType(String FILE_NAME)
         {
             FileStream fs = new FileStream(FILE_NAME, FileMode.Open, FileAccess.Read);
-            Encoding reVal = GetType(fs);
-
-            fs.Close();
+            Encoding reVal;
+            try
+            {
+                reVal = GetType(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
             return reVal;
         }
 
@@ -33,15 +39,15 @@ namespace FindDupContent
             // A file longer than int.MaxValue leaves i at 0, so nothing is read.
             int i;int.TryParse(fs.Length.ToString(), out i); byte[] ss = r.ReadBytes(i);
             //分析 头两个字节是 FF 和 FE         这时可以判断是Unicode了。
-            if (IsUTF8Bytes(ss) || (ss[0] == 0xEF && ss[1] == 0xBB && ss[2] == 0xBF))
+            if (IsUTF8Bytes(ss) || (ss.Length >= 3 && ss[0] == 0xEF && ss[1] == 0xBB && ss[2] == 0xBF))
             {
                 reVal = Encoding.UTF8;
             }
-            else if (ss[0] == 0xFE && ss[1] == 0xFF && ss[2] == 0x00)
+            else if (ss.Length >= 2 && ss[0] == 0xFE && ss[1] == 0xFF)
             {
                 reVal = Encoding.BigEndianUnicode;
             }
-            else if (ss[0] == 0xFF && ss[1] == 0xFE && ss[2] == 0x41)
+            else if (ss.Length >= 2 && ss[0] == 0xFF && ss[1] == 0xFE)
             {
                 reVal = Encoding.Unicode;
             }
@@ -86,10 +92,9 @@ namespace FindDupContent
                     charByteCounter--;
                 }
             }
-            // A sequence cut off at the end of the data throws instead of returning false.
             if (charByteCounter > 1)
             {
-                throw new Exception("非预期的byte格式");
+                return false;
             }
             return true;
         }

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Text;
 using Xunit;
@@ -19,10 +18,10 @@ namespace FindDupContent.Tests
         {
             Assert.Equal(Encoding.UTF8, EncodingType.GetType(Write(0xEF, 0xBB, 0xBF, 0x41)));
             Assert.Equal(Encoding.UTF8, EncodingType.GetType(Write(Encoding.UTF8.GetBytes("中文abc"))));
-            Assert.Equal(Encoding.BigEndianUnicode, EncodingType.GetType(Write(0xFE, 0xFF, 0x00, 0x41)));
-            Assert.Equal(Encoding.Unicode, EncodingType.GetType(Write(0xFF, 0xFE, 0x41, 0x00)));
+            Assert.Equal(Encoding.BigEndianUnicode, EncodingType.GetType(Write(0xFE, 0xFF, 0x4E, 0x2D)));   // "中"
+            Assert.Equal(Encoding.Unicode, EncodingType.GetType(Write(0xFF, 0xFE, 0x2D, 0x4E)));
             Assert.Equal(Encoding.Default, EncodingType.GetType(Write(0xD6, 0xD0, 0xCE, 0xC4)));   // GBK "中文"
-            Assert.Throws<Exception>(() => EncodingType.GetType(Write(0x41, 0xE4, 0xB8)));
+            Assert.Equal(Encoding.Default, EncodingType.GetType(Write(0x41, 0xE4, 0xB8)));   // cut off mid-character
         }
     }
 }
